@@ -255,9 +255,9 @@ namespace QuateLio
 
           /// <summary>
           /// Changes the process-wide WebRequest.DefaultWebProxy, so it affects every web request
-          /// in the application, not only this service. RemoteProxyNewCredentials leaves whatever
-          /// proxy is already set. A credential type other than manual or current user leaves the
-          /// proxy without credentials.
+          /// in the application, not only this service. RemoteProxyNewCredentials builds the proxy
+          /// from host and port as RemoteProxyNetworkCredentials does. A credential type other than
+          /// manual or current user leaves the proxy without credentials.
           /// </summary>
           static void SetProxy()
           {
@@ -271,6 +271,7 @@ namespace QuateLio
                          WebRequest.DefaultWebProxy = WebRequest.GetSystemWebProxy();
                          break;
                     case ProxyCredentialType.RemoteProxyNetworkCredentials:
+                    case ProxyCredentialType.RemoteProxyNewCredentials:
                          WebProxy proxy = new WebProxy(InternetConnection.Instance.ProxyCredentials.ProxyHost,
                                                                 InternetConnection.Instance.ProxyCredentials.ProxyPort
                                                                 );
@@ -282,8 +283,6 @@ namespace QuateLio
                               proxy.Credentials = CredentialCache.DefaultNetworkCredentials;
 
                          WebRequest.DefaultWebProxy = proxy;
-                         break;
-                    case ProxyCredentialType.RemoteProxyNewCredentials:
                          break;
                }
           }

@@ -2,14 +2,11 @@ namespace QuateLio
 {
 	using System.IO.Ports;
 
-	using Utils;
-	using Utils.Galmevo;
 
 	using QuateLio;
 
 	using DevExpress.XtraEditors;
 
-	using PCCommsTestingApplication;
 
 	#region Quarryman MDL MK2
 

@@ -6,7 +6,6 @@ namespace QuateLio
 
 	using DevExpress.XtraEditors;
 
-	using PCCommsTestingApplication;
 
 	/// <summary>
 	/// This class takes care of communications with the serial communications port 

@@ -7,11 +7,8 @@ namespace QuateLio
 	using System.Windows.Forms;
 	using System.Collections.Generic;
 
-	using Utils;
-	using Utils.Galmevo;
 
 	using DevExpress.Utils;
-	using DevExpress.LookAndFeel;
 
 	using DevExpress.XtraEditors;
 
@@ -159,7 +156,7 @@ namespace QuateLio
 		{
 			_Devices.Add( new Boretrak2mClType( this ) );
 			_Devices.Add( new Boretrak2mCdType( this ) );
-			_Devices.Add( new BoretrakMK21mClType( this ) );
+			_Devices.Add( new BoretrakMK21mCdType( this ) );
 			_Devices.Add( new Boretrak1mCdCSSType( this ) );
 			_Devices.Add( new Boretrak1mCdMDLType( this ) );
 

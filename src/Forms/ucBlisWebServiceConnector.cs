@@ -60,7 +60,7 @@ namespace QuateLio.Forms
         private void SetControlValues(IPreferenceNode node)
         {
             comboServerAddress.Properties.Items.Clear();
-            foreach (var item in BlastTrackConfigSection.Configuration().Servers)
+            foreach (ServerItem item in BlastTrackConfigSection.Configuration().Servers)
             {
                 // item.Display is shown, and item.Name (the address) is kept as the payload.
                 if (IncludeServer(item.Name))   // server item.Name  == server address
