@@ -15,8 +15,8 @@ namespace QuateLio
 	public class InternetConnection
 	{
 		// Preference names
-		public const string PREF_NODENAME = "InternetConnection";
-		public const string PREF_USEINTERNET = "UseInternet";
+		private const string PREF_NODENAME = "InternetConnection";
+		private const string PREF_USEINTERNET = "UseInternet";
 
 		private static InternetConnection _Instance;
 

@@ -50,6 +50,7 @@ namespace QuateLio
 					using (Service1 service = new Service1())
 					{
 						service.Url = WebServiceConnector.Instance.ServerAddress;
+						service.Proxy = InternetConnection.Instance.ProxyCredentials.GetWebProxy();
 						service.ReportError(Environment.MachineName, Environment.UserName, AppUtils.ApplicationName, Application.ProductVersion, ex.Message, ex.GetType().FullName, ex.ToString());
 					}
 				}

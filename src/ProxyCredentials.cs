@@ -37,13 +37,13 @@ namespace QuateLio
 	public class ProxyCredentials
 	{
 		// Preference names
-		public const string PREF_ACCESSTYPE = "ProxyAccessType";
-		public const string PREF_ACCESSTYPE2 = "ProxyAccessType2";
-		public const string PREF_HOST = "ProxyHost";
-		public const string PREF_PORT = "ProxyPort";
-		public const string PREF_USER = "ProxyUser";
-		public const string PREF_PASSWORD = "ProxyPassword";
-		public const string PREF_FALLBACK = "FallBackProxy";
+		private const string PREF_ACCESSTYPE = "ProxyAccessType";
+		private const string PREF_ACCESSTYPE2 = "ProxyAccessType2";
+		private const string PREF_HOST = "ProxyHost";
+		private const string PREF_PORT = "ProxyPort";
+		private const string PREF_USER = "ProxyUser";
+		private const string PREF_PASSWORD = "ProxyPassword";
+		private const string PREF_FALLBACK = "FallBackProxy";
 
 		private const string IE_SETTINGS_KEY = @"Software\Microsoft\Windows\CurrentVersion\Internet Settings";
 

@@ -28,7 +28,7 @@ namespace QuateLio
 	public class WebServiceConnector
 	{
 		// Preference names
-		public const string PREF_SERVER = "GalmevoServer";
+		private const string PREF_SERVER = "GalmevoServer";
 
 		// TestConnection's answer when the service works
 		private const string TEST_OK = "OK";

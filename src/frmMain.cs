@@ -32,6 +32,8 @@ namespace QuateLio
 		private double _HoleAngle = 0.0;
 		private double _HoleBearing = 0.0;
 
+		private Size _RecordSize;
+
 		public frmMain()
 		{
 			InitializeComponent();
@@ -209,6 +211,7 @@ namespace QuateLio
 
 		private void menuStartRecording_Click(object sender, EventArgs e)
 		{
+			_RecordSize = Size;
 			AviRecorder.Instance.StartRecording(SoundManager.UseSound, RecordingAborted);
 			if (AviRecorder.Recording)
 				recordTimer.Start();
@@ -250,9 +253,14 @@ namespace QuateLio
 				RecordingAborted();
 				return;
 			}
-			Bitmap image = new Bitmap(Width, Height);
-			DrawToBitmap(image, new Rectangle(0, 0, Width, Height));
-			AviRecorder.Instance.SaveImage(image);
+			// The window as it stands on the screen, at the size it had at the start: the AVI's
+			// frames are one size.
+			using (Bitmap image = new Bitmap(_RecordSize.Width, _RecordSize.Height))
+			{
+				using (Graphics graphics = Graphics.FromImage(image))
+					graphics.CopyFromScreen(Location, Point.Empty, _RecordSize);
+				AviRecorder.Instance.SaveImage(image);
+			}
 		}
 
 		private void menuTranslationCheck_Click(object sender, EventArgs e)

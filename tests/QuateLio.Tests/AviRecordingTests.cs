@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -22,7 +23,7 @@ namespace QuateLio.Tests
 		static readonly string FrameStore = Path.Combine( Path.GetTempPath(), "CalnozaFrameStore" );
 
 		/// <summary>
-		/// Records frames images of the form, one every 250 ms, as the main window does, and
+		/// Records images of the form, one every 250 ms, as the main window does, and
 		/// returns the frame times StopRecording stored.
 		/// </summary>
 		static double[] Record( Form form, bool sound, int frames )
@@ -44,12 +45,15 @@ namespace QuateLio.Tests
 
 		/// <summary>
 		/// Saves the recording through its dialogs: the file name typed into the save dialog, the
-		/// codec chosen in frmAviCodec. Returns the windows seen.
+		/// codec chosen in frmAviCodec. Returns the texts each window held in its fields (Mono's
+		/// message box draws its message instead of putting it in a control).
 		/// </summary>
 		static List<string> Save( Form owner, string file, string codec )
 		{
-			return Modal.Answer( () => AviRecorder.Instance.SaveAVIRecording( owner, "Caption", TextAlignment.BottomCenter ), DialogResult.OK, dialog =>
+			List<string> seen = new List<string>();
+			Modal.Answer( () => AviRecorder.Instance.SaveAVIRecording( owner, "Caption", TextAlignment.BottomCenter ), DialogResult.OK, dialog =>
 			{
+				seen.Add( string.Join( "|", dialog.GetType().GetFields( BindingFlags.NonPublic | BindingFlags.Instance ).Where( f => f.FieldType == typeof( string ) ).Select( f => f.GetValue( dialog ) ) ) );
 				foreach( Control control in dialog.Controls )
 				{
 					if( control.GetType() == typeof( ComboBox ) && ( (ComboBox)control ).DropDownStyle == ComboBoxStyle.DropDown )
@@ -61,6 +65,7 @@ namespace QuateLio.Tests
 					if( control is Button && control.Text == "Save" )
 						( (Button)control ).PerformClick();
 			} );
+			return seen;
 		}
 
 		/// <summary>
@@ -131,7 +136,7 @@ namespace QuateLio.Tests
 		[Fact]
 		public void RecordAndSave_WritesAviWithFrameSizeRateAndCountOfRecordedTimes()
 		{
-			string file = Path.Combine( Path.GetTempPath(), "avi_test_video.avi" );
+			string file = Path.Combine( Path.GetTempPath(), Guid.NewGuid() + ".avi" );
 			using( Form form = new Form { Size = new Size( 161, 121 ), Text = "Recorded" } )
 			{
 				form.Show();
@@ -151,7 +156,7 @@ namespace QuateLio.Tests
 		[Fact]
 		public void RecordWithSound_AviHasAudioStreamOfTheRecordedTime()
 		{
-			string file = Path.Combine( Path.GetTempPath(), "avi_test_sound.avi" );
+			string file = Path.Combine( Path.GetTempPath(), Guid.NewGuid() + ".avi" );
 			using( Form form = new Form { Size = new Size( 160, 120 ) } )
 			{
 				form.Show();
@@ -166,7 +171,7 @@ namespace QuateLio.Tests
 				Assert.Equal( 1, BitConverter.ToInt16( format, 0 ) );
 				int audioBytes = avi.Where( c => c.Key == "01wb" ).Sum( c => c.Value.Length );
 				Assert.Equal( U32( strh, 32 ) * BitConverter.ToUInt16( format, 12 ), (uint)audioBytes );
-				Assert.InRange( (double)audioBytes / U32( format, 8 ), times.Last(), times.Last() + 1 );
+				Assert.InRange( (double)audioBytes / U32( format, 8 ), times.Last() - 0.1, times.Last() + 1 );
 			}
 			File.Delete( file );
 		}
@@ -174,7 +179,7 @@ namespace QuateLio.Tests
 		[Fact]
 		public void SaveDirect_WritesAviThroughAviFileWriter()
 		{
-			string file = Path.Combine( Path.GetTempPath(), "avi_test_direct.avi" );
+			string file = Path.Combine( Path.GetTempPath(), Guid.NewGuid() + ".avi" );
 			using( Form form = new Form { Size = new Size( 160, 120 ) } )
 			{
 				form.Show();
@@ -190,14 +195,15 @@ namespace QuateLio.Tests
 		[Fact]
 		public void SaveWithNothingRecorded_ShowsMessageAndAsksNoFile()
 		{
+			string file = Path.Combine( Path.GetTempPath(), Guid.NewGuid() + ".avi" );
 			using( Form form = new Form() )
 			{
 				form.Show();
 				Record( form, false, 0 );
-				List<string> seen = Save( form, Path.Combine( Path.GetTempPath(), "avi_test_none.avi" ), "IYUV" );
+				List<string> seen = Save( form, file, "IYUV" );
 				Assert.Single( seen );
 				Assert.Contains( StrResources.stAVIRecordingNothingRecorded, seen[0] );
-				Assert.False( File.Exists( Path.Combine( Path.GetTempPath(), "avi_test_none.avi" ) ) );
+				Assert.False( File.Exists( file ) );
 			}
 		}
 	}

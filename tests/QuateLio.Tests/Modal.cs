@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace QuateLio.Tests
@@ -25,7 +26,7 @@ namespace QuateLio.Tests
 					{
 						if( !form.Modal || !form.Visible )
 							continue;
-						seen.Add( form.Text + "|" + ControlTexts( form ) );
+						seen.Add( form.Text + "|" + ControlTexts( form ) + FieldTexts( form ) );
 						if( answer != null )
 							answer( form );
 						form.DialogResult = result;
@@ -41,6 +42,19 @@ namespace QuateLio.Tests
 		{
 			foreach( Form form in Application.OpenForms )
 				yield return form;
+		}
+
+		/// <summary>
+		/// Mono's message box draws its text rather than holding it in a control: its own string
+		/// fields give it.
+		/// </summary>
+		static string FieldTexts( Form form )
+		{
+			string text = "";
+			foreach( FieldInfo field in form.GetType().GetFields( BindingFlags.NonPublic | BindingFlags.Instance ) )
+				if( field.FieldType == typeof( string ) && field.DeclaringType.Assembly == typeof( Form ).Assembly )
+					text += field.GetValue( form ) + "|";
+			return text;
 		}
 
 		static string ControlTexts( Control parent )

@@ -37,6 +37,31 @@ namespace QuateLio.Tests
 			}
 		}
 
+		/// <summary>
+		/// Types file into a save dialog's file name box and clicks its Save button.
+		/// </summary>
+		static void SaveAs( Control dialog, string file )
+		{
+			foreach( Control control in dialog.Controls )
+			{
+				if( control is ComboBox && ( (ComboBox)control ).DropDownStyle == ComboBoxStyle.DropDown )
+					control.Text = file;
+				SaveAs( control, file );
+			}
+			foreach( Control control in dialog.Controls )
+				if( control is Button && control.Text == "Save" )
+					( (Button)control ).PerformClick();
+		}
+
+		/// <summary>
+		/// The texts a modal window holds in its own fields: Mono's message box draws its message
+		/// instead of putting it in a control.
+		/// </summary>
+		static IEnumerable<string> Texts( Form dialog )
+		{
+			return dialog.GetType().GetFields( BindingFlags.NonPublic | BindingFlags.Instance ).Where( f => f.FieldType == typeof( string ) ).Select( f => (string)f.GetValue( dialog ) );
+		}
+
 		static List<BaseCommDevice> Devices( frmSerialReader form )
 		{
 			return Field<List<BaseCommDevice>>( form, "_Devices" );
@@ -68,12 +93,11 @@ namespace QuateLio.Tests
 			{
 				ComboBoxEdit combo = Field<ComboBoxEdit>( form, "comboDevice" );
 				Assert.Equal( expected.Select( e => e[0] ), combo.Properties.Items.Cast<object>().Select( i => i.ToString() ) );
-				foreach( BaseCommDevice device in Devices( form ) )
+				for( int i = 0; i < expected.Length; i++ )
 				{
 					string filter, file, ext;
-					device.SetupCommunication( out filter, out file, out ext );
-					string[] e = expected[Devices( form ).IndexOf( device )];
-					Assert.Equal( new[] { e[1], "*." + e[2], e[2] }, new[] { filter, file, ext } );
+					Devices( form )[i].SetupCommunication( out filter, out file, out ext );
+					Assert.Equal( new[] { expected[i][1], "*." + expected[i][2], expected[i][2] }, new[] { filter, file, ext } );
 				}
 			} );
 		}
@@ -171,9 +195,12 @@ namespace QuateLio.Tests
 				Field<CheckEdit>( form, "checkFullList" ).Checked = true;
 				Field<ComboBoxEdit>( form, "comboDevice" ).SelectedIndex = 7;
 				SimpleButton start = Field<SimpleButton>( form, "btnStartDownload" );
-				// The save dialog is answered first, then the reader's message box.
-				List<string> seen = Modal.Answer( () => start.PerformClick(), DialogResult.OK );
-				Assert.Contains( seen, text => text.Contains( StrResources.stReaderErrorOpeningCommPort ) );
+				// The save dialog is given a file name and saved first, then the reader's message box
+				// is closed.
+				string file = Path.Combine( Path.GetTempPath(), Guid.NewGuid().ToString( "N" ) + ".DAT" );
+				List<string> messages = new List<string>();
+				Modal.Answer( () => start.PerformClick(), DialogResult.OK, dialog => { SaveAs( dialog, file ); messages.AddRange( Texts( dialog ) ); } );
+				Assert.Contains( messages, text => text != null && text.StartsWith( StrResources.stReaderErrorOpeningCommPort ) && text.Length > StrResources.stReaderErrorOpeningCommPort.Length );
 				Assert.True( start.Enabled );
 				Assert.False( Field<SimpleButton>( form, "btnStopDownload" ).Enabled );
 				Assert.True( Field<ComboBoxEdit>( form, "comboDevice" ).Enabled );

@@ -5,6 +5,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Calnoza.Utils.IO;
 using QuateLio.Forms;
@@ -50,12 +51,17 @@ namespace QuateLio.Tests
 			WebServiceConnector.Instance.ServerAddress = "http://127.0.0.1:" + port + "/Service1.asmx";
 			if (answer == null)
 				return;
-			string dir = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists(Path.Combine(dir, "stubs/WebServices/galmevo.py")))
-				dir = Path.GetDirectoryName(dir.TrimEnd('/'));
 			_StandIn = Process.Start(new ProcessStartInfo("python3", string.Format("\"{0}\" --port {1} --reports \"{2}\" --answer {3}",
-				Path.Combine(dir, "stubs/WebServices/galmevo.py"), port, _Reports, answer)) { UseShellExecute = false, RedirectStandardOutput = true });
+				StandInScript(), port, _Reports, answer)) { UseShellExecute = false, RedirectStandardOutput = true });
 			_StandIn.StandardOutput.ReadLine(); // it says when it listens
+		}
+
+		/// <summary>
+		/// The stand-in beside the sources this file was built from (the tests run elsewhere).
+		/// </summary>
+		static string StandInScript([CallerFilePath] string source = "")
+		{
+			return Path.Combine(Path.GetDirectoryName(source), "../../stubs/WebServices/galmevo.py");
 		}
 
 		public void Dispose()
@@ -130,25 +136,40 @@ namespace QuateLio.Tests
 		[Fact]
 		public void ProxyDialogRefusesAnEmptyServerAndStoresManualValues()
 		{
-			int answered = 0;
-			List<string> shown = ClickOnPage("btnChangeProxy", form =>
-			{
-				if (!(form is ProxyCredentialsDialog))
-					return;
-				// First OK with no server, then with one.
-				Find<CheckBox>(form, "radioManualProxy").Checked = true;
-				Find<CheckBox>(form, "chkCredentialsManual").Checked = true;
-				Find<Control>(form, "editProxyServer").Text = answered++ == 0 ? "" : "proxy.example";
-				Find<Control>(form, "editPort").Text = "3128";
-				Find<Control>(form, "editUsername").Text = "ann";
-				Find<Control>(form, "editPassword").Text = "secret";
-			});
-			Assert.Contains(shown, text => text.Contains(StrResources.stMustSpecifyServer));
 			ProxyCredentials proxy = InternetConnection.Instance.ProxyCredentials;
-			Assert.Equal(ProxyCredentialType.RemoteProxyNetworkCredentials, proxy.ProxyAccessType);
-			Assert.Equal(ProxyCredentialType2.ManualCredentials, proxy.ProxyAccessType2);
-			Assert.Equal("proxy.example:3128 ann secret", proxy.ProxyHost + ":" + proxy.ProxyPort + " " + proxy.ProxyUser + " " + proxy.ProxyPassword);
-			// Saved at once, for the next run.
+			using (ProxyCredentialsDialog dialog = new ProxyCredentialsDialog { Credentials = proxy })
+			{
+				// Shown without a modal loop: a refusal in FormClosing opens a message box.
+				dialog.Show();
+				Application.DoEvents();
+				Find<CheckBox>(dialog, "radioManualProxy").Checked = true;
+				Find<CheckBox>(dialog, "chkCredentialsManual").Checked = true;
+				Find<Control>(dialog, "editProxyServer").Text = "";
+				Find<Control>(dialog, "editPort").Text = "3128";
+				Find<Control>(dialog, "editUsername").Text = "ann";
+				Find<Control>(dialog, "editPassword").Text = "secret";
+				Assert.Contains(Modal.Answer(dialog.Close, DialogResult.OK), text => text.Contains(StrResources.stMustSpecifyServer));
+				Assert.True(dialog.Visible);
+				Assert.Equal(ProxyCredentialType.NoRemoteProxy, proxy.ProxyAccessType);
+
+				Find<Control>(dialog, "editProxyServer").Text = "proxy.example";
+				dialog.Close();
+				Assert.Equal(ProxyCredentialType.RemoteProxyNetworkCredentials, proxy.ProxyAccessType);
+				Assert.Equal(ProxyCredentialType2.ManualCredentials, proxy.ProxyAccessType2);
+				Assert.Equal("proxy.example:3128 ann secret", proxy.ProxyHost + ":" + proxy.ProxyPort + " " + proxy.ProxyUser + " " + proxy.ProxyPassword);
+			}
+		}
+
+		[Fact]
+		public void ChangedProxyIsKeptForTheNextRun()
+		{
+			ClickOnPage("btnChangeProxy", form =>
+			{
+				Find<CheckBox>(form, "radioManualProxy").Checked = true;
+				Find<CheckBox>(form, "chkCredentialsNone").Checked = true;
+				Find<Control>(form, "editProxyServer").Text = "proxy.example";
+				Find<Control>(form, "editPort").Text = "3128";
+			});
 			Assert.Contains("proxy.example", File.ReadAllText(PreferenceMgr.StoreFilename));
 		}
 	}
