@@ -35,7 +35,7 @@ namespace QuateLio
                }
           }
 
-          private const int WM_CLOSEFORM = 0x0401; // WM_USER + 1
+          private const int WM_CLOSEFORM = 0x8001; // WM_APP + 1: Mono uses WM_USER + 1 for its mouse-enter message
 
           private string _Address;
           private string _Token;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -30,6 +31,10 @@ namespace QuateLio.Tests
 		readonly int _ProxyPort = InternetConnection.Instance.ProxyCredentials.ProxyPort;
 		readonly string _ProxyUser = InternetConnection.Instance.ProxyCredentials.ProxyUser;
 		readonly string _ProxyPassword = InternetConnection.Instance.ProxyCredentials.ProxyPassword;
+		// Mono's web services client swaps in System.Web's configuration system, which in the test
+		// domain no longer reads the tests' App.config (e.g. the blasttrack servers): put it back.
+		static readonly FieldInfo CONFIG_SYSTEM = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+		readonly object _ConfigSystem = CONFIG_SYSTEM.GetValue(null);
 
 		public WebServiceTests()
 		{
@@ -83,6 +88,7 @@ namespace QuateLio.Tests
 			proxy.ProxyUser = _ProxyUser;
 			proxy.ProxyPassword = _ProxyPassword;
 			InternetConnection.SaveSettings();
+			CONFIG_SYSTEM.SetValue(null, _ConfigSystem);
 		}
 
 		static T Find<T>(Control parent, string name) where T : Control
