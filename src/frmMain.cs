@@ -48,11 +48,9 @@ namespace QuateLio
 		public DataFileMgr DataFile { get { return _DataFile; } }
 
 		/// <summary>
-		/// Angle and bearing of the hole the calculator last accepted, in radians.
+		/// Angle of the hole the calculator last accepted, in radians.
 		/// </summary>
 		public double HoleAngle { get { return _HoleAngle; } }
-
-		public double HoleBearing { get { return _HoleBearing; } }
 
 		private void frmMain_Load(object sender, EventArgs e)
 		{

@@ -22,9 +22,6 @@ namespace QuateLio.BlueBlisWebService {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string _GlobalIDField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string _NameField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -34,19 +31,6 @@ namespace QuateLio.BlueBlisWebService {
             }
             set {
                 this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string _GlobalID {
-            get {
-                return this._GlobalIDField;
-            }
-            set {
-                if ((object.ReferenceEquals(this._GlobalIDField, value) != true)) {
-                    this._GlobalIDField = value;
-                    this.RaisePropertyChanged("_GlobalID");
-                }
             }
         }
         

@@ -27,26 +27,18 @@ namespace Galmevo.AviFile
 		}
 
 		/// <summary>
-		/// The compression options a video stream is created with (AVICOMPRESSOPTIONS).
+		/// The compression options a video stream is created with (AVICOMPRESSOPTIONS): the fields
+		/// this writer reads, the codec and the quality.
 		/// </summary>
 		public struct AVICOMPRESSOPTIONS
 		{
-			public uint fccType;
 			public uint fccHandler;
-			public uint dwKeyFrameEvery;
 			public uint dwQuality;
-			public uint dwBytesPerSecond;
-			public uint dwFlags;
-			public IntPtr lpFormat;
-			public uint cbFormat;
-			public IntPtr lpParms;
-			public uint cbParms;
-			public uint dwInterleaveEvery;
 		}
 
 		/// <summary>
 		/// The same options as a class, filled in field by field and turned into the struct with
-		/// ToStruct.
+		/// ToStruct (which keeps the fields the writer reads).
 		/// </summary>
 		public class AVICOMPRESSOPTIONS_CLASS
 		{
@@ -64,12 +56,7 @@ namespace Galmevo.AviFile
 
 			public AVICOMPRESSOPTIONS ToStruct()
 			{
-				return new AVICOMPRESSOPTIONS
-				{
-					fccType = fccType, fccHandler = fccHandler, dwKeyFrameEvery = dwKeyFrameEvery, dwQuality = dwQuality,
-					dwBytesPerSecond = dwBytesPerSecond, dwFlags = dwFlags, lpFormat = lpFormat, cbFormat = cbFormat,
-					lpParms = lpParms, cbParms = cbParms, dwInterleaveEvery = dwInterleaveEvery
-				};
+				return new AVICOMPRESSOPTIONS { fccHandler = fccHandler, dwQuality = dwQuality };
 			}
 		}
 	}

@@ -29,7 +29,7 @@ namespace Galmevo.AviFile
 		/// </summary>
 		internal VideoStream(AviManager manager, Avi.AVICOMPRESSOPTIONS options, double frameRate, Bitmap firstFrame)
 		{
-			Handler = options.fccHandler == 0 ? (uint)Avi.mmioStringToFOURCC(Codecs[1], 0) : options.fccHandler;
+			Handler = options.fccHandler;
 			_Iyuv = Handler == (uint)Avi.mmioStringToFOURCC(Codecs[0], 0);
 			if (!_Iyuv && Handler != (uint)Avi.mmioStringToFOURCC(Codecs[1], 0))
 				throw new NotSupportedException("The AVI writer has no codec " + Handler.ToString("X8"));

@@ -1,11 +1,10 @@
 // Stand-in for the DevExpress library (not served on this machine), written from the program's callers:
 // editor buttons, radio group items and the style enums the designers set.
 using System;
-using System.Collections.Generic;
 
 namespace DevExpress.XtraEditors.Controls
 {
-	public enum ButtonPredefines { Glyph, Combo }
+	public enum ButtonPredefines { Combo }
 
 	public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 
@@ -14,34 +13,30 @@ namespace DevExpress.XtraEditors.Controls
 	public enum CheckStyles { Standard, Radio }
 
 	/// <summary>
-	/// A button of an editor; its kind says what it does (Combo drops the list down).
+	/// A button of an editor. The WinForms control under each editor draws its own buttons (a combo box's
+	/// drop-down arrow, a spin edit's arrows), so nothing is kept of the kind the designer gives.
 	/// </summary>
 	public class EditorButton
 	{
-		public EditorButton() : this(ButtonPredefines.Glyph)
+		public EditorButton()
 		{
 		}
 
 		public EditorButton(ButtonPredefines kind)
 		{
-			Kind = kind;
 		}
-
-		public ButtonPredefines Kind { get; }
 	}
 
 	/// <summary>
-	/// One choice of a RadioGroup: its value and the text shown.
+	/// One choice of a RadioGroup: the text shown (the program tells the choices apart by index, so the
+	/// value is not kept).
 	/// </summary>
 	public class RadioGroupItem
 	{
 		public RadioGroupItem(object value, string description)
 		{
-			Value = value;
 			Description = description;
 		}
-
-		public object Value { get; }
 
 		public string Description { get; }
 	}
@@ -51,7 +46,6 @@ namespace DevExpress.XtraEditors.Controls
 	/// </summary>
 	public class RadioGroupItemCollection
 	{
-		readonly List<RadioGroupItem> _Items = new List<RadioGroupItem>();
 		readonly Action<RadioGroupItem> _Added;
 
 		internal RadioGroupItemCollection(Action<RadioGroupItem> added)
@@ -62,10 +56,7 @@ namespace DevExpress.XtraEditors.Controls
 		public void AddRange(RadioGroupItem[] items)
 		{
 			foreach (RadioGroupItem item in items)
-			{
-				_Items.Add(item);
 				_Added(item);
-			}
 		}
 	}
 }

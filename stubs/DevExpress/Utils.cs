@@ -136,7 +136,7 @@ namespace DevExpress.Utils
 	}
 
 	/// <summary>
-	/// A display or edit format; a numeric "F<n>"/"N<n>" format gives the owner n decimal places.
+	/// A display or edit format; a numeric "F&lt;n&gt;"/"N&lt;n&gt;" format gives the owner n decimal places.
 	/// </summary>
 	public class FormatInfo
 	{
@@ -232,18 +232,15 @@ namespace DevExpress.Utils
 	}
 
 	/// <summary>
-	/// The images of an ImageCollection with their key names. Naming an index past the end adds blank images up
-	/// to it, so a missing image shows blank.
+	/// The images of an ImageCollection. Naming an index past the end adds blank images up to it, so a missing
+	/// image shows blank; the program finds images by index, so the names are not kept.
 	/// </summary>
 	public class ImageCollectionImages : List<Image>
 	{
-		readonly Dictionary<int, string> _Keys = new Dictionary<int, string>();
-
 		public void SetKeyName(int index, string name)
 		{
 			while (Count <= index)
 				Add(null);
-			_Keys[index] = name;
 		}
 	}
 }

@@ -29,9 +29,9 @@ VERSION = "5.0"
 
 # Blasts of the signed-in user; "editor" marks those the user may edit.
 BLASTS = [
-    {"_GlobalID": "6f1c2a10-0001-4a8e-9d1b-3c5e7f900001", "_Name": "North pit bench 12", "editor": True},
-    {"_GlobalID": "6f1c2a10-0002-4a8e-9d1b-3c5e7f900002", "_Name": "North pit bench 14", "editor": False},
-    {"_GlobalID": "6f1c2a10-0003-4a8e-9d1b-3c5e7f900003", "_Name": "South quarry face 3", "editor": True},
+    {"_Name": "North pit bench 12", "editor": True},
+    {"_Name": "North pit bench 14", "editor": False},
+    {"_Name": "South quarry face 3", "editor": True},
 ]
 
 # Identity providers of the sign-in service: (name, home realm id).
@@ -110,8 +110,8 @@ class Handler(BaseHTTPRequestHandler):
             editor = (call.findtext("{%s}editor" % TEMPURI) or "false") == "true"
             self.log("GetBlasts editor=%s web-auth=%s" % (editor, token.replace("\n", " ")))
             blasts = [b for b in BLASTS if b["editor"] or not editor] if token else []
-            items = "".join('<a:DisplayBlastItem><a:_GlobalID>%s</a:_GlobalID><a:_Name>%s</a:_Name></a:DisplayBlastItem>'
-                            % (escape(b["_GlobalID"]), escape(b["_Name"])) for b in blasts)
+            items = "".join('<a:DisplayBlastItem><a:_Name>%s</a:_Name></a:DisplayBlastItem>' % escape(b["_Name"])
+                            for b in blasts)
             body = ('<GetBlastsResponse xmlns="%s"><GetBlastsResult>%s</GetBlastsResult>'
                     '<blasts xmlns:a="%s" xmlns:i="http://www.w3.org/2001/XMLSchema-instance">%s</blasts>'
                     '</GetBlastsResponse>' % (TEMPURI, "true" if token else "false", DAO, items))

@@ -9,14 +9,11 @@ namespace Calnoza.Utils
 	public class UndoManager
 	{
 		/// <summary>
-		/// Why IUndoDataObject.AssignData copies: for a clone, or to restore an undone or redone
-		/// state.
+		/// Why IUndoDataObject.AssignData copies: for a clone.
 		/// </summary>
 		public enum AssignDataType
 		{
-			Clone,
-			Undo,
-			Redo
+			Clone
 		}
 	}
 

@@ -14,8 +14,8 @@ namespace Calnoza.WinForms
 			Payload = payload;
 		}
 
-		public TData Data { get; set; }
-		public TPayload Payload { get; set; }
+		public TData Data { get; private set; }
+		public TPayload Payload { get; private set; }
 
 		public override string ToString()
 		{

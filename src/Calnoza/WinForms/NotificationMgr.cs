@@ -9,24 +9,19 @@ namespace Calnoza.WinForms
 	/// </summary>
 	public class NotificationMessage
 	{
-		public NotificationMessage()
-		{
-		}
 	}
 
 	/// <summary>
-	/// Progress of a long task: Progress in percent (-1 when unknown) and a text the main window
-	/// shows in its status bar.
+	/// Progress of a long task: the text the main window shows in its status bar. The percent
+	/// (-1 when unknown) is taken but not kept, as nothing shows it.
 	/// </summary>
 	public class NotificationStatusProgress : NotificationMessage
 	{
 		public NotificationStatusProgress(int progress, string text)
 		{
-			Progress = progress;
 			Text = text;
 		}
 
-		public int Progress { get; private set; }
 		public string Text { get; private set; }
 	}
 
