@@ -130,12 +130,21 @@ namespace QuateLio
 		/// </summary>
 		public void OpenFile(string filename)
 		{
+			// A file that cannot be read leaves the open project its name and read-only state.
+			string previous = _DataFile.Filename;
+			bool readOnly = _DataFile.ReadOnly;
 			_DataFile.Filename = filename;
-			_DataFile.BeginRead();
 			try
 			{
+				_DataFile.BeginRead();
 				using (MemoryStream stream = _DataFile.GetStream(HEADER_STREAM))
 					_Header = ReadHeader(stream);
+			}
+			catch
+			{
+				_DataFile.Filename = previous;
+				_DataFile.ReadOnly = readOnly;
+				throw;
 			}
 			finally
 			{

@@ -91,6 +91,16 @@ namespace QuateLio.Tests
 			_Main.OpenFile( file );
 			Assert.Equal( "Pit 4", _Main.Header.Title );
 			Assert.Equal( 2, _Main.Header.Revision );
+
+			// A file that is no project leaves the open one its name: Save writes that one.
+			string bad = Path.Combine( _Dir, "bad.qlp" );
+			File.WriteAllText( bad, "no project" );
+			Assert.ThrowsAny<Exception>( () => _Main.OpenFile( bad ) );
+			Menu( _Main, "menuSave" ).PerformClick();
+			Assert.Equal( "no project", File.ReadAllText( bad ) );
+			Assert.False( File.Exists( bad + ".001" ) );
+			Assert.True( File.Exists( file + ".002" ) );
+			Assert.Contains( "pit.qlp [3]", _Main.Text );
 		}
 
 		[Fact]
