@@ -161,6 +161,7 @@ namespace QuateLio
 			{
 				AppUtils.LogDebug("Error when saving image to AVI: " + ex.Message);
                 StopRecording();
+				_AbortRecordingCallback?.Invoke();
 			}
 		}
 
@@ -344,10 +345,14 @@ namespace QuateLio
 					try
 					{
 						string recordingFile = SoundManager.MakeRecordedWAVFile();
-						if (recordingFile != null) aviManager.AddAudioStream(recordingFile, 0);
-						// Overwrites, since StopRecording may already have copied a track here.
-						File.Copy(recordingFile, Path.Combine(_RecordingFrameStore, AUDIO_TRACK_FILENAME), true);
-						Utilities.SafeDeleteFile(recordingFile);
+						// Nothing recorded gives no file and no audio stream.
+						if (recordingFile != null)
+						{
+							aviManager.AddAudioStream(recordingFile, 0);
+							// Overwrites, since StopRecording may already have copied a track here.
+							File.Copy(recordingFile, Path.Combine(_RecordingFrameStore, AUDIO_TRACK_FILENAME), true);
+							Utilities.SafeDeleteFile(recordingFile);
+						}
 					}
 					catch (Exception ex)
 					{
@@ -489,6 +494,7 @@ namespace QuateLio
 				frm.Show(parent);
 
 				double start = 0;
+				double total = 0;
 				for (int i = 0; i < _RecordingTimes.Count; i++)
 				{
 					string imageFile = Path.Combine(_RecordingFrameStore, string.Format("frame{0:d4}.bmp", i));
@@ -508,7 +514,6 @@ namespace QuateLio
 							// Truncated for each frame on its own, so fractions do not carry over:
 							// 0.5 s at 15 fps gives 7 copies, not 7.5.
 							int numberFrames = (int)(frameDuration * framesPerSecond);
-							double total = 0;
 							for (int j = 0; j < numberFrames; j++)
 							{
 								using (Bitmap clone = (Bitmap)image.Clone())

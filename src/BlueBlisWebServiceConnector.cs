@@ -466,11 +466,18 @@ namespace QuateLio
                     OperationContextScope scope;
                     using (SP5InterfaceClient client = GetClientWithAuth(out scope))
                     {
-                         status = action(client);
-                         // The scope is disposed before Close so OperationContext.Current reverts
-                         // while the channel still exists. Scopes must be disposed on the thread
-                         // that created them, in reverse order of creation.
-                         scope.Dispose();
+                         try
+                         {
+                              status = action(client);
+                         }
+                         finally
+                         {
+                              // The scope is disposed before Close so OperationContext.Current
+                              // reverts while the channel still exists, and also when the call
+                              // throws. Scopes must be disposed on the thread that created them,
+                              // in reverse order of creation.
+                              scope.Dispose();
+                         }
                          client.Close();
                     }
                     return status;
@@ -564,8 +571,14 @@ namespace QuateLio
                     {
                          // Sends no auth header and never prompts for login, so it tests only
                          // reachability through the current proxy. Both out values are discarded.
-                         status = client.ServiceStatus(out _, out _);
-                         scope.Dispose();
+                         try
+                         {
+                              status = client.ServiceStatus(out _, out _);
+                         }
+                         finally
+                         {
+                              scope.Dispose();
+                         }
                          client.Close();
                     }
                     return status;
@@ -589,8 +602,14 @@ namespace QuateLio
                     OperationContextScope scope;
                     using (SP5InterfaceClient client = GetClientWithAuth(out scope))
                     {
-                         status = client.GetBlasts(out blasts, editor);
-                         scope.Dispose();
+                         try
+                         {
+                              status = client.GetBlasts(out blasts, editor);
+                         }
+                         finally
+                         {
+                              scope.Dispose();
+                         }
                          client.Close();
                     }
                     return status;

@@ -28,6 +28,8 @@ namespace QuateLio
                     pCalc.Start();
                     // Needed for Exited to be raised.
                     pCalc.EnableRaisingEvents = true;
+                    // Exited is raised on the main form's thread, where CreateCalc may run again.
+                    pCalc.SynchronizingObject = AppUtils.MainForm;
                     pCalc.Exited += pCalc_Exited;
                     // Waits until calc has a main window, so MainWindowHandle is valid for the
                     // style change.
@@ -48,8 +50,8 @@ namespace QuateLio
                {
                     // A second request closes the running calculator; the Exited handler then
                     // starts a new one.
-                    CloseCalc();
                     RequestNewCalc = true;
+                    CloseCalc();
                }
           }
 

@@ -169,8 +169,8 @@ namespace QuateLio
         {
             _Filename = "";
 
-            // Runs before the timer exists; ResetRecoveryTimer tolerates the null timer at this
-            // point.
+            // Runs before the timer exists; ResetRecoveryTimer and StopRecoveryTimer tolerate the
+            // null timer at this point.
             ReadPreferences();
 
             // A unique temp file until a filename is set; SetFilename replaces it.
@@ -183,7 +183,8 @@ namespace QuateLio
             // the UI.
             _RecoveryTimer.SynchronizingObject = syncForm;
             _RecoveryTimer.Elapsed += new ElapsedEventHandler(RecoveryTimerCallback);
-            _RecoveryTimer.Start();
+            // Starts the timer unless the period is zero, which disables recovery saves.
+            ResetRecoveryTimer();
             AppUtils.LogSession(String.Format("DataFileMgr started AutoRecovery {0} interval {1} max backup files {2}", _AutoRecovery, _AutoRecoveryPeriod, _MaxBackupCopies));
         }
 
@@ -195,9 +196,9 @@ namespace QuateLio
             _MaxBackupCopies = maxBackups;
             _SaveEvent = saveFile;
             _AutoRecoveryPeriod = recoveryInterval;
-            // The base constructor sized the timer from the preference period, so the interval is
-            // recomputed for the passed one.
-            _RecoveryTimer.Interval = Convert.ToDouble(Math.Max(_AutoRecoveryPeriod, MIN_RECOVERY_INTERVAL) * 60 * 1000);
+            // The base constructor set the timer from the preference period, so it is restarted
+            // for the passed one, or stopped when that is zero.
+            SetAutoRecoveryPeriod(recoveryInterval);
             AppUtils.LogSession(String.Format("Updated DataFileMgr AutoRecovery {0} interval {1} max backup files {2}", _AutoRecovery, _AutoRecoveryPeriod, _MaxBackupCopies));
         }
         /// <summary>
@@ -462,12 +463,11 @@ namespace QuateLio
                 if (e == null)
                     return null;
 
-                using (MemoryStream ms = new MemoryStream())
-                {
-                    e.Extract(ms);
-                    ms.Position = 0;
-                    return new Bitmap(ms);
-                }
+                // The bitmap keeps reading its stream, so the stream stays open with it.
+                MemoryStream ms = new MemoryStream();
+                e.Extract(ms);
+                ms.Position = 0;
+                return new Bitmap(ms);
             }
         }
         /// <summary>
@@ -815,7 +815,7 @@ namespace QuateLio
 
         private void StopRecoveryTimer()
         {
-            _RecoveryTimer.Stop();
+            _RecoveryTimer?.Stop();
         }
 
         private void DoRecoverySave()

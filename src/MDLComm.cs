@@ -30,6 +30,9 @@ namespace QuateLio
 
 		private string _CommError = "";
 
+		// set once the port starts closing; later data is not read
+		private bool _Closing;
+
 		// stop if there is a comm error
 		private bool _StopIfError = true;
 
@@ -107,6 +110,7 @@ namespace QuateLio
 		public void DisableCom() 
 		{
 			System.Threading.Thread thread;
+			_Closing = true;
 			if( _CommPort != null ) 
 			{
 				thread = new System.Threading.Thread( new System.Threading.ThreadStart( CloseSerial ) );
@@ -141,12 +145,25 @@ namespace QuateLio
 
 		/// <summary>
 		/// Runs on the serial port's event thread. Once the end marker is seen, no progress is
-		/// reported for that chunk.
+		/// reported for that chunk, and data arriving while the port closes is dropped.
 		/// </summary>
 		private void port_DataReceived( object sender, System.IO.Ports.SerialDataReceivedEventArgs e ) 
 		{
+			if( _Closing ) 
+			{
+				return;
+			}
 			// data has been recieved on the port..
-			string data = _CommPort.ReadExisting();
+			string data;
+			try 
+			{
+				data = _CommPort.ReadExisting();
+			} 
+			catch( InvalidOperationException ) 
+			{
+				// the port was closed meanwhile
+				return;
+			}
 			_IncomingData += data;
 			if( CheckDataForFinish( data ) ) 
 			{
@@ -293,7 +310,7 @@ namespace QuateLio
 
 		/// <summary>
 		/// New delegate instances still unsubscribe, since delegates with the same target and
-		/// method compare equal.
+		/// method compare equal. The port is closed if it is still open.
 		/// </summary>
 		public void Dispose()
 		{
@@ -301,6 +318,7 @@ namespace QuateLio
 			{
 				_CommPort.DataReceived -= new System.IO.Ports.SerialDataReceivedEventHandler( port_DataReceived );
 				_CommPort.ErrorReceived -= new System.IO.Ports.SerialErrorReceivedEventHandler( port_ErrorReceived ); 		
+				_CommPort.Dispose();
 			}
 		}
 		#endregion

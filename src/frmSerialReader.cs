@@ -117,6 +117,11 @@ namespace QuateLio
 
 		private void frmMainForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
+			// A running download ends as Stop ends it, saving what has arrived.
+			if( _Downloading ) 
+			{
+				CloseDownloader();
+			}
 			SaveUserPreferences();		// save user preferences
 
 			// save the preferences manager values
@@ -406,7 +411,7 @@ namespace QuateLio
 			_FileToSave = "";
 
 			UpdateEnableState();
-			// Only detaches the port events; the port itself was closed by DisableCom.
+			// Detaches the port events and releases the port that DisableCom is closing.
 			_Downloader.Dispose();
 		}
 

@@ -230,7 +230,8 @@ namespace QuateLio.Forms
             if (_MaxAdvance)
                 _Angle = Math.Atan(holeProjection / _HoleLength);
             else
-                _Angle = Math.Asin(holeProjection / _HoleLength);
+                // A projection beyond the hole's length gives the flattest hole, 90 degrees.
+                _Angle = Math.Asin(Math.Min(holeProjection / _HoleLength, 1.0));
 
             // _Angle and _Bearing change only here. OK returns the last calculated pair even if
             // the offsets were edited afterwards.

@@ -228,6 +228,7 @@ namespace QuateLio.Forms
         #region Controls Interaction
         private void lbViews_SelectedIndexChanged(object sender, EventArgs e)
         {
+            UpdateControls();
         }
 
 
@@ -265,6 +266,7 @@ namespace QuateLio.Forms
             _UIPrefs.RememberForm(UIPrefsFormResize.LocationOnly);
             // Runs on Load, so every view instance is created when the dialog opens.
             GetViews();
+            UpdateControls();
         }
 
 

@@ -147,7 +147,7 @@ namespace QuateLio.Forms
             {
                 if (BlueBlisWebServiceConnector.TestConnection())
                 {
-                    MessageBoxEnh.Show(Properties.StrResources.stSuccessConnTest, Properties.StrResources.stInformation, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                    MessageBoxEnh.Show(Properties.StrResources.stSuccessConnTest, Properties.StrResources.stInformation, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                 }
                 else
                 {

@@ -61,8 +61,9 @@ namespace QuateLio.Forms
 		/// </summary>
 		private void GetControlValues()
 		{
-			// The flag is set before the save call that follows.
+			// The flag and address are set before the save call that follows.
 			InternetConnection.Instance.UseInternet = checkUseInternet.Checked;
+			WebServiceConnector.Instance.ServerAddress = editServerAddress.Text;
 			WebServiceConnector.SaveSettings();
 		}
 
@@ -127,9 +128,11 @@ namespace QuateLio.Forms
 		/// </summary>
 		private void btnTestConnection_Click(object sender, System.EventArgs e)
 		{
-			// The checkbox state is pushed into the shared connection before testing, so the test
-			// uses what is on screen. This assignment happens on click, outside AcceptChanges.
+			// The checkbox state and server address are pushed into the shared connection before
+			// testing, so the test uses what is on screen. This happens on click, outside
+			// AcceptChanges.
 			InternetConnection.Instance.UseInternet = checkUseInternet.Checked;
+			WebServiceConnector.Instance.ServerAddress = editServerAddress.Text;
 
 			// Each handled result logs the server and proxy and shows a message. Any result not
 			// listed here produces neither. Failures are logged at info level too.

@@ -193,6 +193,28 @@ namespace QuateLio.Tests
 		}
 
 		[Fact]
+		public void FrameThatCannotBeSaved_StopsRecordingAndCallsTheAbort()
+		{
+			AviRecorder.Initialize( false );
+			bool aborted = false;
+			AviRecorder.Instance.StartRecording( false, delegate { aborted = true; } );
+			// A folder stands where the first frame goes, so its save fails as on a locked file.
+			string blocked = Path.Combine( FrameStore, "frame0000.bmp" );
+			Directory.CreateDirectory( blocked );
+			try
+			{
+				using( Bitmap image = new Bitmap( 16, 16 ) )
+					AviRecorder.Instance.SaveImage( image );
+				Assert.False( AviRecorder.Recording );
+				Assert.True( aborted );
+			}
+			finally
+			{
+				Directory.Delete( blocked );
+			}
+		}
+
+		[Fact]
 		public void SaveWithNothingRecorded_ShowsMessageAndAsksNoFile()
 		{
 			string file = Path.Combine( Path.GetTempPath(), Guid.NewGuid() + ".avi" );

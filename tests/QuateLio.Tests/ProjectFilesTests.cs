@@ -150,6 +150,23 @@ namespace QuateLio.Tests
 		}
 
 		[Fact]
+		public void ZeroRecoveryIntervalPreferenceStillOpensTheManager()
+		{
+			string interval = DataFileMgr.PREF_NODENAME + "/" + DataFileMgr.PREF_RECOVERYINTERVAL;
+			int stored = PreferenceMgr.UserData.asInteger( interval, DataFileMgr.MIN_RECOVERY_INTERVAL );
+			PreferenceMgr.UserData.SetValue( interval, 0 );
+			try
+			{
+				DataFileMgr mgr = new DataFileMgr( _Form );
+				_Mgrs.Add( mgr );
+			}
+			finally
+			{
+				PreferenceMgr.UserData.SetValue( interval, stored );
+			}
+		}
+
+		[Fact]
 		public void ReadOnlyFileRefusesSaving()
 		{
 			DataFileMgr saver = NewMgr();

@@ -104,6 +104,18 @@ namespace QuateLio.Tests
 		}
 
 		[Fact]
+		public void OffsetsBeyondTheHoleLengthGiveAFlatHole()
+		{
+			double angle = 0, bearing = 0;
+			Assert.True(Run(1.0, ref angle, ref bearing, DialogResult.OK, form =>
+			{
+				Calculate(form, 3000, 4000);
+				Find<CheckEdit>(form, "checkImperial").Checked = true;
+			}));
+			Assert.Equal(90.0, UnitsMgr.Convert(angle, UnitType.Angle), 6);
+		}
+
+		[Fact]
 		public void UnitsPageOkChangesAndStoresUnitsCancelDoesNot()
 		{
 			using (frmAppSettings frm = OpenOn(StrResources.stUnits))

@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Calnoza.Utils.IO;
+using Calnoza.WinForms;
 using QuateLio.Forms;
 using QuateLio.Properties;
 using Xunit;
@@ -87,7 +88,7 @@ namespace QuateLio.Tests
 			proxy.ProxyPort = _ProxyPort;
 			proxy.ProxyUser = _ProxyUser;
 			proxy.ProxyPassword = _ProxyPassword;
-			InternetConnection.SaveSettings();
+			WebServiceConnector.SaveSettings();
 			CONFIG_SYSTEM.SetValue(null, _ConfigSystem);
 		}
 
@@ -120,11 +121,23 @@ namespace QuateLio.Tests
 		}
 
 		[Fact]
-		public void TestConnectionButtonShowsTheSuccess()
+		public void TestConnectionButtonShowsTheSuccessOfTheTypedServerAndOkStoresIt()
 		{
 			StartStandIn("normal");
-			List<string> shown = ClickOnPage("btnTestConnection");
-			Assert.Contains(shown, text => text.Contains(StrResources.stSuccessConnTest));
+			string server = WebServiceConnector.Instance.ServerAddress, other = server.Replace("Service1", "Service2");
+			// The page opens on an older address, which the user replaces.
+			WebServiceConnector.Instance.ServerAddress = "http://127.0.0.1:1/Service1.asmx";
+			using (frmAppSettings frm = SettingsTests.OpenOn(StrResources.stWebServiceConnector))
+			{
+				Find<Control>(frm, "editServerAddress").Text = server;
+				List<string> shown = Modal.Answer(() => Find<Button>(frm, "btnTestConnection").PerformClick(), DialogResult.OK);
+				Assert.Contains(shown, text => text.Contains(StrResources.stSuccessConnTest));
+
+				Find<Control>(frm, "editServerAddress").Text = other;
+				Find<Button>(frm, "btnOK").PerformClick();
+			}
+			Assert.Equal(other, WebServiceConnector.Instance.ServerAddress);
+			Assert.Contains(other, File.ReadAllText(PreferenceMgr.StoreFilename));
 		}
 
 		[Fact]
