@@ -13,8 +13,7 @@ using static QuateLio.Tests.SettingsTests;
 namespace QuateLio.Tests
 {
 	/// <summary>
-	/// The main window: its menu reaches each job (issues 2, 5, 10) and its File menu keeps the
-	/// project (issue 3).
+	/// The main window: its menu reaches each job and its File menu keeps the project.
 	/// </summary>
 	public class MainWindowTests : IDisposable
 	{

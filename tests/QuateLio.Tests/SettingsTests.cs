@@ -10,7 +10,7 @@ using Xunit;
 namespace QuateLio.Tests
 {
 	/// <summary>
-	/// The settings dialog on the program's own pages: sounds and language (issue 6).
+	/// The settings dialog on the program's own pages: sounds and language.
 	/// </summary>
 	public class SettingsTests
 	{

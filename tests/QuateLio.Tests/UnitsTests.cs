@@ -11,7 +11,7 @@ using static QuateLio.Tests.SettingsTests;
 namespace QuateLio.Tests
 {
 	/// <summary>
-	/// Units and the hole angle calculator (issue 5), run as Tools > Hole angle calculator runs it.
+	/// Units and the hole angle calculator, run as Tools > Hole angle calculator runs it.
 	/// </summary>
 	public class UnitsTests : IDisposable
 	{
