@@ -473,8 +473,8 @@ namespace QuateLio
 					
 					// Integer arithmetic: 200 ms gives 3 copies, and anything under 67 ms gives
 					// none.
-					int frameDuration = frameDurationMs * framesPerSecond / 1000;
-					for (int i = 0; i < frameDuration; i++)
+					int numberFrames = frameDurationMs * framesPerSecond / 1000;
+					for (int i = 0; i < numberFrames; i++)
 						using (Bitmap clone = (Bitmap)image.Clone())
 							videoStream.AddFrame(clone);
 				}
