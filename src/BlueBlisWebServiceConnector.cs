@@ -118,7 +118,7 @@ namespace QuateLio
           #region public methods
 
           /// <summary>
-          /// only one configuration section:æif this class is created anywhere else, single instance wont work
+          /// only one configuration section: if this class is created anywhere else, single instance wont work
           /// </summary>
           private BlueBlisWebServiceConnector()
           {
@@ -413,10 +413,10 @@ namespace QuateLio
                if (_IdentityProvider == null)
                     return false;
 
-               string loginUrl = _IdentityProvider.LogoutUrl;
+               string logoutUrl = _IdentityProvider.LogoutUrl;
 
 
-               if (!frmAzureLogin.ExecuteLogout(AppUtils.MainForm, loginUrl))
+               if (!frmAzureLogin.ExecuteLogout(AppUtils.MainForm, logoutUrl))
                     return false;
 
                // Clearing the provider list forces a fresh download at the next login, and the
@@ -658,15 +658,15 @@ namespace QuateLio
           /// <summary>
           /// Display an error message for an error code
           /// </summary>
-          /// <param name="message"></param>
+          /// <param name="errorCode"></param>
           /// <returns></returns>
 
-          static public string ErrorMessage(int message)
+          static public string ErrorMessage(int errorCode)
           {
                // Takes the code as an int, so values from the service map directly. OK gives an
                // empty string, and an unknown code gives fixed English text rather than a resource
                // string.
-               switch (message)
+               switch (errorCode)
                {
                     case (int)UploadSP5FileResult.OK:
                          return "";

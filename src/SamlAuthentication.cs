@@ -79,9 +79,9 @@ namespace QuateLio
 		/// Returns the identity token object for the specified locate
 		/// </summary>
 		/// <param name="source"></param>
-		/// <param name="name"></param>
+		/// <param name="realm"></param>
 		/// <returns></returns>
-		public static string GetToken(string source, string name)
+		public static string GetToken(string source, string realm)
 		{
 			// UTF-16 here and UTF-8 in GetProviders both work because the JSON reader detects the
 			// encoding.
@@ -94,7 +94,7 @@ namespace QuateLio
 				{
 					// Exact, case-sensitive match on the realm; the first match wins, and no match
 					// gives "".
-					if( ti.appliesTo == name)
+					if( ti.appliesTo == realm)
                          return ti.securityToken;
 				}
 			}
