@@ -93,7 +93,7 @@ namespace QuateLio
 
 		#region Form Load and Unload
 
-		private void frmMainForm_Load(object sender, System.EventArgs e)
+		private void frmSerialReader_Load(object sender, System.EventArgs e)
 		{
 			_UIPrefs.RememberForm( Calnoza.WinForms.UIPrefsFormResize.PositionAndSize );					// save position and size to preferences
 
@@ -115,7 +115,7 @@ namespace QuateLio
 			UpdateEnableState();
 		}
 
-		private void frmMainForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		private void frmSerialReader_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 			// A running download ends as Stop ends it, saving what has arrived.
 			if( _Downloading ) 
@@ -602,8 +602,8 @@ namespace QuateLio
 			this.Name = "frmSerialReader";
 			this.ShowIcon = false;
 			this.ShowInTaskbar = false;
-			this.Load += new System.EventHandler(this.frmMainForm_Load);
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMainForm_FormClosing);
+			this.Load += new System.EventHandler(this.frmSerialReader_Load);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSerialReader_FormClosing);
 			((System.ComponentModel.ISupportInitialize)(this.comboPort.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.comboDevice.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
