@@ -79,13 +79,13 @@ namespace QuateLio.Forms
                 editOffsetX.Properties.DisplayFormat.FormatString = "F0";
                 editOffsetX.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 editOffsetX.Properties.EditFormat.FormatString = "F0";
-                editOffsetX.Properties.Increment = (decimal) 1.0M;
+                editOffsetX.Properties.Increment = 1.0M;
                 editOffsetY.Properties.EditMask = "F0";
                 editOffsetY.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 editOffsetY.Properties.DisplayFormat.FormatString = "F0";
                 editOffsetY.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 editOffsetY.Properties.EditFormat.FormatString = "F0";
-                editOffsetY.Properties.Increment = (decimal) 1.0M;
+                editOffsetY.Properties.Increment = 1.0M;
             }
             else
             { 
