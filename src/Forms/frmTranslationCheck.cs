@@ -53,14 +53,14 @@ namespace QuateLio.Forms
         /// </summary>
         private void EnumerateAssemblies(Assembly assembly, List<string> considered, List<string> include)
         {
-            foreach (var asm in assembly.GetReferencedAssemblies())
+            foreach (var reference in assembly.GetReferencedAssemblies())
             {
                 try
                 {
-                    string full = asm.FullName;
+                    string full = reference.FullName;
                     // For example, "Calnoza.Utils" gives parts[0] "Calnoza", which matches
                     // include.
-                    string[] parts = asm.Name.Split('.');
+                    string[] parts = reference.Name.Split('.');
                     if (!include.Contains(parts[0]))
                         continue;
 
@@ -71,9 +71,9 @@ namespace QuateLio.Forms
                     // stops the recursion.
                     considered.Add(full);
 
-                    Assembly ass = Assembly.Load(asm);
-                    if (ass != null)
-                        EnumerateAssemblies(ass, considered, include);
+                    Assembly loaded = Assembly.Load(reference);
+                    if (loaded != null)
+                        EnumerateAssemblies(loaded, considered, include);
                 }
                 catch
                 {
@@ -156,8 +156,7 @@ namespace QuateLio.Forms
                                     // take care of multiple views
                                     for (int i = 1; i < views; i++)
                                     {
-                                        CheckViewItem cvi2 = new CheckViewItem(frm, tp.FullName + " (View " + (i+1).ToString() + ")", i);
-                                        _Views.Add(cvi2);
+                                        _Views.Add(new CheckViewItem(frm, tp.FullName + " (View " + (i+1).ToString() + ")", i));
                                     }
                                 }
                             }
